@@ -23,6 +23,8 @@ namespace JADU
         private const string X509_TOKEN = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-x509-token-profile-1.0#X509v3";
         private const string BASE64_BINARY = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-soap-message-security-1.0#Base64Binary";
 
+        private X509Certificate2 certificate;
+
         /// <value>DIČ poplatníka</value>
         public string DIC { get; set; }
         /// <value>DIČ pověřujícího poplatníka</value>
@@ -66,7 +68,8 @@ namespace JADU
         {
             try
             {
-                using (RSA key = LoadCertificate().GetRSAPrivateKey())
+                certificate = new X509Certificate2(CertSb, CertHeslo);
+                using (RSA key = certificate.GetRSAPrivateKey())
                 {
                     byte[] pkp = key.SignData(Encoding.UTF8.GetBytes(plaintext), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
                     PKP = Convert.ToBase64String(pkp);
@@ -194,12 +197,11 @@ namespace JADU
         }
 
         /// <summary>
-        /// Signs the Body by WS-Security: the certificate as BinarySecurityToken and an XML
-        /// signature (rsa-sha256, exc-c14n) that refers to it.
+        /// Signs the Body by WS-Security: the certificate that Crypto loaded as
+        /// BinarySecurityToken and an XML signature (rsa-sha256, exc-c14n) that refers to it.
         /// </summary>
         private void Sign(XmlDocument message)
         {
-            X509Certificate2 certificate = LoadCertificate();
             XmlElement security = message.CreateElement("wsse", "Security", WSSE_NS);
             security.SetAttribute("mustUnderstand", SOAP_NS, "1");
             XmlElement token = message.CreateElement("wsse", "BinarySecurityToken", WSSE_NS);
@@ -228,11 +230,6 @@ namespace JADU
                 signed.ComputeSignature();
                 security.AppendChild(message.ImportNode(signed.GetXml(), true));
             }
-        }
-
-        private X509Certificate2 LoadCertificate()
-        {
-            return new X509Certificate2(CertSb, CertHeslo, X509KeyStorageFlags.Exportable);
         }
 
         private static string Amount(decimal value)
