@@ -96,21 +96,22 @@ namespace EETXP
                 }
 
                 // The program exits whether or not the user starts the installer. The installer is
-                // pointed at the startup folder so the libraries land next to the executable.
+                // pointed at the startup folder, in quotes so that a path with spaces reaches it
+                // whole, and the libraries land next to the executable.
                 if (LibrariesForDownload.Count > 0)
                 {
                     if (downloadType == DOWNLOAD_TYPE.NOT_FOUND)
                     {
                         if (MessageBox.Show(string.Format("Před prvním spuštěním programu je třeba doinstalovat nezbytné komponenty.\nChcete spustit instalaci nyní?"), "Účto EET XP", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            Process.Start(new ProcessStartInfo(SETUP_FILE, "/DIR=" + Application.StartupPath));
+                            Process.Start(new ProcessStartInfo(SETUP_FILE, "/DIR=\"" + Application.StartupPath + "\""));
                         }
                     }
                     else
                     {
                         if (MessageBox.Show(string.Format("Byly nalezeny starší verze knihoven, než které jsou nezbytné ke spuštění programu.\nChcete spustit instalaci nyní?"), "Účto EET XP", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            Process.Start(new ProcessStartInfo(SETUP_FILE, "/DIR=" + Application.StartupPath));
+                            Process.Start(new ProcessStartInfo(SETUP_FILE, "/DIR=\"" + Application.StartupPath + "\""));
                         }
                     }
                     Environment.Exit(1);
