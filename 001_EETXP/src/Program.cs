@@ -211,6 +211,12 @@ namespace EETXP
             Boolean result = false;
             try
             {
+                // A UNC path (\\server\share) names no drive letter, so it counts as a network
+                // location without asking DriveInfo, which refuses such paths.
+                if (path.StartsWith(@"\\"))
+                {
+                    return true;
+                }
                 driveInfo = new DriveInfo(path);
                 result = driveInfo.DriveType == DriveType.Network ? true : false;
             }
