@@ -254,6 +254,7 @@ namespace EETXP
                 // Line breaks are joined with spaces so the attribute patterns below match even
                 // when the sale is spread over several lines.
                 Setup.Trzba = sr.ReadToEnd().Replace("\r\n", " ");
+                sr.Close();
 
                 string dat_trzbyPattern = @"dat_trzby=\""([^\""]*)\""";
                 Match mdat_trzby = Regex.Match(Setup.Trzba, dat_trzbyPattern, RegexOptions.IgnoreCase);
@@ -430,6 +431,10 @@ namespace EETXP
             }
             catch (Exception ex)
             {
+                if (sr != null)
+                {
+                    sr.Close();
+                }
                 WriteErrorMessage(ex);
             }
         }
