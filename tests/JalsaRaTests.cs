@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Text;
 using JalsaRa.BL;
@@ -66,6 +67,29 @@ namespace Tests
             Assert.Equal(1, ProgramRunner.Run(Exe, args, dir).ExitCode);
 
             Assert.Empty(Directory.GetFileSystemEntries(dir));
+        }
+
+        [Fact]
+        public void OsNameIsReadWithoutTouchingTheConsole()
+        {
+            TextWriter output = Console.Out;
+            TextReader input = Console.In;
+            var written = new StringWriter();
+            try
+            {
+                Console.SetOut(written);
+                Console.SetIn(new StringReader("x"));
+
+                Assert.NotEmpty(OsHelper.GetOsName());
+
+                Assert.Equal("", written.ToString());
+                Assert.Equal('x', Console.In.Read());
+            }
+            finally
+            {
+                Console.SetOut(output);
+                Console.SetIn(input);
+            }
         }
 
         [Fact]

@@ -8,15 +8,11 @@ namespace JalsaRa.BL
         static OperatingSystem os_info;
 
         /// <summary>
-        /// Prints version details, then blocks until console input is read. GetOsName calls it
-        /// every time.
+        /// Reads the version details into os_info. GetOsName calls it every time.
         /// </summary>
         private static OperatingSystem GetOsVersion()
         {
             os_info = Environment.OSVersion;            
-            Console.WriteLine(os_info.VersionString);
-            Console.WriteLine(os_info.Version);
-            Console.Read();
             return os_info;
         }
 
