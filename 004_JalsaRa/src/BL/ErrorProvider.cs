@@ -36,12 +36,11 @@ namespace JalsaRa.BL
                 // trace.
                 if (ex.InnerException != null)
                 {
-                    // hh is a 12-hour hour with no AM/PM marker, e.g. 14:05 is logged as 02:05.
-                    errorMessage = string.Format("{0:dd.MM.yyyy - hh:mm} | Chyba: {1} | Podrobnosti: {2} ", DateTime.Now, ex.Message, ex.InnerException.Message);
+                    errorMessage = string.Format("{0:dd.MM.yyyy - HH:mm} | Chyba: {1} | Podrobnosti: {2} ", DateTime.Now, ex.Message, ex.InnerException.Message);
                 }
                 else
                 {
-                    errorMessage = string.Format("{0:dd.MM.yyyy - hh:mm} | Chyba: {1}\r\nDetaily:{2} ", DateTime.Now, ex.Message, ex.StackTrace);
+                    errorMessage = string.Format("{0:dd.MM.yyyy - HH:mm} | Chyba: {1}\r\nDetaily:{2} ", DateTime.Now, ex.Message, ex.StackTrace);
 
                 }
                 sw.WriteLine(errorMessage);
