@@ -57,8 +57,7 @@ namespace JalsaRa
             //--- vytahu data z ARESU ---
             Customer customer = new Customer(m_registrationNumber);
             Console.WriteLine("Zpracovávám ...");
-            // EncodingValidator has already accepted only digits here, but a digit string beyond
-            // the int range still throws.
+            // EncodingValidator has already accepted only digits that fit an int here.
             customer.OutputFileEncoding = Convert.ToInt32(m_encoding);
 
             customer.CallAresWs(m_registrationNumber);  // zavolam WCF sluzbu             

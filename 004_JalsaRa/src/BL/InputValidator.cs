@@ -74,12 +74,13 @@ namespace JalsaRa.BL
         public void EncodingValidator(string value)
         {
             m_isEncodeValid = false;
-            // Matches any non-digit, so a value passes only if every character is 0-9. For
-            // example, "852" passes, while "-1" and "8 5" fail. Unknown code pages also pass here
-            // and become 1250 later.
+            // Matches any non-digit, so a value passes only if every character is 0-9 and the
+            // number fits an int. For example, "852" passes, while "-1", "8 5" and
+            // "99999999999" fail. Unknown code pages also pass here and become 1250 later.
             Regex rgxNumeric = new Regex("[^0-9]");
+            int codePage;
 
-            if (!String.IsNullOrEmpty(value) && !rgxNumeric.IsMatch(value))
+            if (!String.IsNullOrEmpty(value) && !rgxNumeric.IsMatch(value) && int.TryParse(value, out codePage))
             {
                 m_isEncodeValid = true;
             }
