@@ -14,7 +14,8 @@ namespace WFDETECT
             try
             {
                 // Index 0 is the program path, so the output file must be the first argument. If
-                // it is missing, the catch below ends the run silently and no file is written.
+                // it is missing, the catch below ends the run silently and no file is written; if
+                // the file cannot be written, the run ends with exit code 1.
                 fileOutput = System.Environment.GetCommandLineArgs()[1];
                 
                 versionBuilder.Append(string.Format("4.0: {0}{1}",GetVersion40(),"\r\n"));
@@ -28,6 +29,10 @@ namespace WFDETECT
             {
                 ProjectData.SetProjectError(ex);
                 Exception e1 = ex;
+                if (fileOutput != null)
+                {
+                    Environment.ExitCode = 1;
+                }
                 ProjectData.ClearProjectError();
             }
         }
