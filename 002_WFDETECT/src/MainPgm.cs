@@ -50,12 +50,14 @@ namespace WFDETECT
             try
             {
                 // nejprve v klici v4.0
-                using (Microsoft.Win32.RegistryKey RK = Microsoft.Win32.RegistryKey.OpenRemoteBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, "").OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4.0"))
+                using (Microsoft.Win32.RegistryKey baseKey = Microsoft.Win32.RegistryKey.OpenRemoteBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, ""))
+                using (Microsoft.Win32.RegistryKey RK = baseKey.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4.0"))
                 {
                     foreach (string subKeyName in RK.GetSubKeyNames())
                     {
                         Microsoft.Win32.RegistryKey subKey = RK.OpenSubKey(subKeyName);
                         string name = (string) subKey.GetValue("Version", "neexistuje");
+                        subKey.Close();
                         // GetValue returns "neexistuje" when a subkey has no Version value. Such
                         // subkeys are skipped instead of being parsed.
                         if (Operators.CompareString(name, "neexistuje", false) != 0)
@@ -87,12 +89,14 @@ namespace WFDETECT
                 // The v4 key is searched for a version that parses to exactly 40. A 4.5 or later
                 // entry here does not count, so on such machines the result depends on the v4.0
                 // key alone.
-                using (Microsoft.Win32.RegistryKey RK = Microsoft.Win32.RegistryKey.OpenRemoteBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, "").OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4"))
+                using (Microsoft.Win32.RegistryKey baseKey = Microsoft.Win32.RegistryKey.OpenRemoteBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, ""))
+                using (Microsoft.Win32.RegistryKey RK = baseKey.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4"))
                 {
                     foreach (string subKeyName in RK.GetSubKeyNames())
                     {
                         Microsoft.Win32.RegistryKey subKey = RK.OpenSubKey(subKeyName);
                         string name = (string) subKey.GetValue("Version", "neexistuje");
+                        subKey.Close();
                         if (Operators.CompareString(name, "neexistuje", false) != 0)
                         {
                             version = Conversions.ToInteger(name.Substring(0, 3).Replace(".", ""));
@@ -130,12 +134,14 @@ namespace WFDETECT
             try
             {
                 // zkusim v klici v4
-                using (Microsoft.Win32.RegistryKey RK = Microsoft.Win32.RegistryKey.OpenRemoteBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, "").OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4"))
+                using (Microsoft.Win32.RegistryKey baseKey = Microsoft.Win32.RegistryKey.OpenRemoteBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, ""))
+                using (Microsoft.Win32.RegistryKey RK = baseKey.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4"))
                 {
                     foreach (string subKeyName in RK.GetSubKeyNames())
                     {
                         Microsoft.Win32.RegistryKey subKey = RK.OpenSubKey(subKeyName);
                         string name = (string) subKey.GetValue("Version", "neexistuje");
+                        subKey.Close();
                         if (Operators.CompareString(name, "neexistuje", false) != 0)
                         {
                             // Same three-character parse as in GetVersion40, so "4.5.50709" gives
