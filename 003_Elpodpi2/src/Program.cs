@@ -50,12 +50,20 @@ namespace Elpodpi2
 
                 Rebex.Net.HttpResponse response = (Rebex.Net.HttpResponse)request.GetResponse();
                 System.IO.StreamReader inputReader = new System.IO.StreamReader(response.GetResponseStream());
-                string respstring = inputReader.ReadToEnd();
-                // Only 200 is read as delivered. The body is still read first so the connection
-                // can be closed either way.
-                bool success = response.StatusCode == System.Net.HttpStatusCode.OK;
-                inputReader.Close();
-                response.Close();
+                string respstring;
+                bool success;
+                try
+                {
+                    respstring = inputReader.ReadToEnd();
+                    // Only 200 is read as delivered. The body is still read first so the connection
+                    // can be closed either way.
+                    success = response.StatusCode == System.Net.HttpStatusCode.OK;
+                }
+                finally
+                {
+                    inputReader.Close();
+                    response.Close();
+                }
 
                 if (success)
                 {
