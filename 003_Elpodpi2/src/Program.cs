@@ -68,26 +68,26 @@ namespace Elpodpi2
                 if (success)
                 {
                     // Each pattern takes the first match, and a missing tag gives an empty string.
-                    // The greedy (.*) spans a single line, so tags split across lines are not
-                    // found.
+                    // The lazy (.*?) ends at the first closing tag and spans a single line, so tags
+                    // split across lines are not found.
                     string sPattern;
-                    sPattern = "<Qualifier>(.*)</Qualifier>";
+                    sPattern = "<Qualifier>(.*?)</Qualifier>";
                     System.Text.RegularExpressions.Regex rPattern = new System.Text.RegularExpressions.Regex(sPattern);
                     string typOdpovedi = rPattern.Match(respstring).Groups[1].Value;
 
-                    sPattern = "<CorrelationID>(.*)</CorrelationID>";
+                    sPattern = "<CorrelationID>(.*?)</CorrelationID>";
                     rPattern = new System.Text.RegularExpressions.Regex(sPattern);
                     string IDpodani = rPattern.Match(respstring).Groups[1].Value;
 
-                    sPattern = "<GatewayTimestamp>(.*)</GatewayTimestamp>";
+                    sPattern = "<GatewayTimestamp>(.*?)</GatewayTimestamp>";
                     rPattern = new System.Text.RegularExpressions.Regex(sPattern);
                     string timestamp = rPattern.Match(respstring).Groups[1].Value;
 
-                    sPattern = "<Number>(.*)</Number>";
+                    sPattern = "<Number>(.*?)</Number>";
                     rPattern = new System.Text.RegularExpressions.Regex(sPattern);
                     string chybaKod = rPattern.Match(respstring).Groups[1].Value;
 
-                    sPattern = "<Text>(.*)</Text>";
+                    sPattern = "<Text>(.*?)</Text>";
                     rPattern = new System.Text.RegularExpressions.Regex(sPattern);
                     string chybaPopis = rPattern.Match(respstring).Groups[1].Value;
 
