@@ -25,15 +25,12 @@ namespace WFDETECT
                 // "4.0: ..." and "4.5: ...".
                 Microsoft.VisualBasic.FileIO.FileSystem.WriteAllText(fileOutput, versionBuilder.ToString(), false, System.Text.Encoding.GetEncoding("windows-1250"));
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
-                Exception e1 = ex;
                 if (fileOutput != null)
                 {
                     Environment.ExitCode = 1;
                 }
-                ProjectData.ClearProjectError();
             }
         }
 
@@ -60,7 +57,7 @@ namespace WFDETECT
                         subKey.Close();
                         // GetValue returns "neexistuje" when a subkey has no Version value. Such
                         // subkeys are skipped instead of being parsed.
-                        if (Operators.CompareString(name, "neexistuje", false) != 0)
+                        if (name != "neexistuje")
                         {
                             // Takes the first three characters and drops the dot, so "4.0.30319"
                             // gives 40 and "4.8.04084" gives 48. A version with a two-digit minor
@@ -77,11 +74,8 @@ namespace WFDETECT
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
-                Exception e1 = ex;
-                ProjectData.ClearProjectError();
             }
             // pokud me nedosel, zkus to jeste v druhy podklici
             try
@@ -97,7 +91,7 @@ namespace WFDETECT
                         Microsoft.Win32.RegistryKey subKey = RK.OpenSubKey(subKeyName);
                         string name = (string) subKey.GetValue("Version", "neexistuje");
                         subKey.Close();
-                        if (Operators.CompareString(name, "neexistuje", false) != 0)
+                        if (name != "neexistuje")
                         {
                             version = Conversions.ToInteger(name.Substring(0, 3).Replace(".", ""));
 
@@ -112,12 +106,9 @@ namespace WFDETECT
 
                 r = false;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
-                Exception e1 = ex;
                 r = false;
-                ProjectData.ClearProjectError();
             }
 
             return r;
@@ -142,7 +133,7 @@ namespace WFDETECT
                         Microsoft.Win32.RegistryKey subKey = RK.OpenSubKey(subKeyName);
                         string name = (string) subKey.GetValue("Version", "neexistuje");
                         subKey.Close();
-                        if (Operators.CompareString(name, "neexistuje", false) != 0)
+                        if (name != "neexistuje")
                         {
                             // Same three-character parse as in GetVersion40, so "4.5.50709" gives
                             // 45. Any parsed value of 45 or more counts as 4.5 or later.
@@ -159,11 +150,8 @@ namespace WFDETECT
 
                 return false;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
-                Exception e1 = ex;
-                ProjectData.ClearProjectError();
             }
 
             return false;
