@@ -172,7 +172,7 @@ namespace EETXP
                     // written with two decimals and an invariant dot, so 1234.5 becomes "1234.50".
                     // The field order and formatting must stay exactly as they are, or the code
                     // will not match.
-                    string signatureData = Setup.DicPoplatnik + "|" + Setup.IdProvoz + "|" + Setup.IdPokladna + "|" + Setup.CisloDokladu + "|" + Setup.DatumTrzby + "|" + Setup.CelkovaTrzba.ToString("F2", (IFormatProvider)CultureInfo.InvariantCulture).Trim();
+                    string signatureData = Setup.DicPoplatnik + "|" + Setup.IdProvoz + "|" + Setup.IdPokladna + "|" + Setup.CisloDokladu + "|" + Setup.DatumTrzby + "|" + Setup.CelkovaTrzba.ToString("F2", CultureInfo.InvariantCulture).Trim();
                     string cryptoResult = eet.Crypto(signatureData);
                     // Crypto reports success with the string "0". Any other value is shown to the
                     // user as the error text.
@@ -218,7 +218,7 @@ namespace EETXP
                     return true;
                 }
                 driveInfo = new DriveInfo(path);
-                result = driveInfo.DriveType == DriveType.Network ? true : false;
+                result = driveInfo.DriveType == DriveType.Network;
             }
             catch (Exception Ex)
             {
@@ -250,7 +250,7 @@ namespace EETXP
                 Setup.CertPassword = sr.ReadLine();
                 // The service mode is chosen by the word PG in any letter case. Any other text
                 // selects production. A missing line makes ToUpper throw.
-                Setup.PlayGround = sr.ReadLine().ToUpper() == "PG" ? true : false;
+                Setup.PlayGround = sr.ReadLine().ToUpper() == "PG";
                 // Line breaks are joined with spaces so the attribute patterns below match even
                 // when the sale is spread over several lines.
                 Setup.Trzba = sr.ReadToEnd().Replace("\r\n", " ");
@@ -263,8 +263,7 @@ namespace EETXP
                 // 2017-02-01T10:05:00+01:00. A missing attribute yields an empty group, and
                 // parsing that throws.
                 DateTime dtDatTrzby = DateTime.Parse(mdat_trzby.Groups[1].Value);
-                string noCarry = dtDatTrzby.ToString("yyyy-MM-ddTHH:mm:sszzz");
-                Setup.DatumTrzby = noCarry;
+                Setup.DatumTrzby = dtDatTrzby.ToString("yyyy-MM-ddTHH:mm:sszzz");
 
                 string prvni_zaslaniPattern = @"prvni_zaslani=\""([^\""]*)\""";
                 Match mprvni_zaslani = Regex.Match(Setup.Trzba, prvni_zaslaniPattern, RegexOptions.IgnoreCase);
@@ -476,7 +475,6 @@ namespace EETXP
             {
                 //Vytvoření/přepis souboru pro EET
                 m_sw = new StreamWriter(Setup.VystupniSoubor, false, Encoding.GetEncoding(1250));
-                string fik = null;
                 string bkp1 = null;
                 string bkp2 = null;
                 string chybaZprava = null;
@@ -597,7 +595,7 @@ namespace EETXP
                 lineCount = File.ReadAllLines(filename).Count();
                 // An empty file counts as a test run as well, because zero lines also passes the
                 // check.
-                result = lineCount <= 1 ? true : false;
+                result = lineCount <= 1;
                 TEST_MODE_ONLY = result;
             }
             catch (Exception ex)
@@ -609,7 +607,7 @@ namespace EETXP
 
         private static Boolean LibraryExists(string filename)
         {
-            return File.Exists(filename) ? true : false;
+            return File.Exists(filename);
         }
 
         /// <summary>
