@@ -84,10 +84,10 @@ namespace EETXP
                     {
                         asmbly = Assembly.LoadFrom(Application.StartupPath + "\\" + lib.LibName);
                         Version version = asmbly.GetName().Version;
-                        lib.CurrenVersion = version.ToString();
+                        lib.CurrentVersion = version.ToString();
                         // The versions are compared as exact strings, so a newer build is also
                         // treated as a mismatch and offered for reinstall.
-                        if (lib.CurrenVersion != lib.RequiredVersion)
+                        if (lib.CurrentVersion != lib.RequiredVersion)
                         {
                             LibrariesForDownload.Add(lib.LibName);
                             downloadType = DOWNLOAD_TYPE.OLD_VERSION;
@@ -194,7 +194,7 @@ namespace EETXP
                 // The result file is written first, then the log, then the sent and received
                 // messages. A failure in any of these ends the process, so the steps after it are
                 // skipped.
-                WriteResulToFile(Setup.VystupniSoubor);
+                WriteResultToFile(Setup.VystupniSoubor);
                 WriteToLogFile(LOG_FILE, eet);
                 SaveSendSOAP(SOAP_MESSAGE_SENT_FILE);
                 SaveResponseSOAP(SOAP_MESSAGE_RECEIVED_FILE);
@@ -242,7 +242,7 @@ namespace EETXP
                 // service.
                 if (IsTestFrameworkOnly(fileName))
                 {
-                    WriteResulToFile(Setup.VystupniSoubor);
+                    WriteResultToFile(Setup.VystupniSoubor);
                     Environment.Exit(-1);
                 }
 
@@ -274,8 +274,8 @@ namespace EETXP
                 Setup.OnLine = bool.Parse(mon_line.Groups[1].Value);
 
                 string overeniPattern = @"overeni=\""([^\""]*)\""";
-                Match moverení = Regex.Match(Setup.Trzba, overeniPattern, RegexOptions.IgnoreCase);
-                Setup.Overeni = bool.Parse(moverení.Groups[1].Value);
+                Match movereni = Regex.Match(Setup.Trzba, overeniPattern, RegexOptions.IgnoreCase);
+                Setup.Overeni = bool.Parse(movereni.Groups[1].Value);
 
                 string dicPopPattern = @"dic_popl=\""([^\""]*)\""";
                 Match mDicPop = Regex.Match(Setup.Trzba, dicPopPattern, RegexOptions.IgnoreCase);
@@ -469,7 +469,7 @@ namespace EETXP
             }
         }
 
-        private static void WriteResulToFile(string filename)
+        private static void WriteResultToFile(string filename)
         {
             try
             {

@@ -9,7 +9,7 @@ namespace EETXP
         /// Both versions are held as plain strings, so nothing here parses or compares them; any
         /// version check must be done by the caller.
         /// </summary>
-        private string _CurrenVersion;
+        private string _CurrentVersion;
         private string _RequiredVersion;
         private string _LibName;
 
@@ -17,7 +17,7 @@ namespace EETXP
         /// <summary>
         /// Verze zkoumané knihovny
         /// </summary>
-        public string CurrenVersion { get => _CurrenVersion; set => _CurrenVersion = value; }
+        public string CurrentVersion { get => _CurrentVersion; set => _CurrentVersion = value; }
 
         /// <summary>
         /// Požadovaná verze knihovny
