@@ -139,7 +139,7 @@ namespace JalsaRa.BL
                         m_taxNo = (oVypis.DIC != null ? oVypis.DIC.Value : null);
                         m_subjectType = (oVypis.Pravni_forma != null ? oVypis.Pravni_forma.Kod_PF.ToString() : null);
 
-                        m_priznakySubjektu = (oVypis.Priznaky_subjektu != null ? oVypis.Priznaky_subjektu : null);
+                        m_priznakySubjektu = oVypis.Priznaky_subjektu;
                         m_taxPayer = GetPlatceDph(m_priznakySubjektu);
 
                         // Adresa_textem, when present, replaces the street name. m_streetNo is

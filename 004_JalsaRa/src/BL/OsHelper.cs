@@ -21,8 +21,7 @@ namespace JalsaRa.BL
             os_info = Environment.OSVersion;
             // Per GetOsName's table, majors 5 and below cover 2000, XP and Server 2003. Customer
             // sends these over plain HTTP.
-            bool output = (os_info.Version.Major <= 5) ? true : false;
-            return output;
+            return os_info.Version.Major <= 5;
         }
 
         public static string GetOsName()
