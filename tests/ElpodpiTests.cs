@@ -8,7 +8,7 @@ namespace Tests
     /// <summary>Runs Elpodpi2.exe against the VREP gateway stand-in that stubs/start serves.</summary>
     public class ElpodpiTests
     {
-        private static readonly string Exe = ProgramRunner.Exe("003_Elpodpi2", "Elpodpi2.exe");
+        private static readonly string Exe = ProgramRunner.Exe("Elpodpi2", "Elpodpi2.exe");
         private static readonly string Sample = File.ReadAllText(Path.Combine(ProgramRunner.Root, "tests", "data", "vrep_filing.xml"));
 
         /// <summary>Submits the filing text from a new folder, presses the box away, returns VREP.UUU's lines.</summary>

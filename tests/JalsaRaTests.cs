@@ -9,7 +9,7 @@ namespace Tests
     /// <summary>Runs JalsaRa.exe against the ARES stand-in that stubs/start serves.</summary>
     public class JalsaRaTests
     {
-        private static readonly string Exe = ProgramRunner.Exe("004_JalsaRa", "JalsaRa.exe");
+        private static readonly string Exe = ProgramRunner.Exe("JalsaRa", "JalsaRa.exe");
 
         private static string[] LookUp(string args, int codePage, string outFile)
         {

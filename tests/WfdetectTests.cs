@@ -6,7 +6,7 @@ namespace Tests
 {
     public class WfdetectTests
     {
-        private static readonly string Exe = ProgramRunner.Exe("002_WFDETECT", "WFDETECT.exe");
+        private static readonly string Exe = ProgramRunner.Exe("WFDETECT", "WFDETECT.exe");
 
         [Fact]
         public void WritesBothVersionLinesOverAnEarlierFile()
