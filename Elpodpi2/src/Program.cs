@@ -1,5 +1,4 @@
 using System;
-using Elpodpi2.My;
 using Microsoft.VisualBasic;
 
 namespace Elpodpi2
@@ -26,7 +25,7 @@ namespace Elpodpi2
                 string obdobZam = args[3];
                 string typMzda = args[4];
 
-                string requestXML = My.MyProject.Computer.FileSystem.ReadAllText(vrepFile);
+                string requestXML = Microsoft.VisualBasic.FileIO.FileSystem.ReadAllText(vrepFile);
 
                 Rebex.Net.HttpRequestCreator creator = new Rebex.Net.HttpRequestCreator();
                 // Only wage type "O" goes to production; any other value, including a different
@@ -126,7 +125,7 @@ namespace Elpodpi2
         {
             // Appends one line to a file in the current directory in code page 1250, creating the
             // file when it is missing.
-            My.MyProject.Computer.FileSystem.WriteAllText("VREP.UUU", string.Format("{0}{1}",protokolTxt,"\r\n"), true, System.Text.Encoding.GetEncoding(1250));
+            Microsoft.VisualBasic.FileIO.FileSystem.WriteAllText("VREP.UUU", string.Format("{0}{1}",protokolTxt,"\r\n"), true, System.Text.Encoding.GetEncoding(1250));
         }
     }
 }
